@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using renbeZo.ValidationTypes.FormVersion.v217;
 
 namespace renbeZo.ValidationTypes.FormVersion.v217.Example
 {

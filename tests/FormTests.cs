@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using renbeZo.ValidationTypes.FormVersion.v217;
 using Xunit;
 
 namespace renbeZo.ValidationTypes.FormVersion.v217.Tests
